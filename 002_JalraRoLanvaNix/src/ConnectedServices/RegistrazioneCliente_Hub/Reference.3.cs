@@ -1,3 +1,4 @@
+using StandardResponse = JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse;
 namespace JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub {
     
     

@@ -1,3 +1,4 @@
+using StandardResponse = JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse;
 namespace JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]

@@ -1,4 +1,9 @@
+using Auth = JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.Auth;
+using CodiceUfficio = JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.CodiceUfficio;
+using ElectronicInvoiceStateCountersAllData = JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.ElectronicInvoiceStateCountersAllData;
+using StandardResponse = JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse;
 namespace JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub {
+    using System;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -308,7 +308,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub
             return base.Channel.GetCodiciUfficio(request);
         }
         
-        public JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub.CodiceUfficio[] GetCodiciUfficio(string username, byte[] password) {
+        public JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.CodiceUfficio[] GetCodiciUfficio(string username, byte[] password) {
             JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub.GetCodiciUfficioRequest inValue = new JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub.GetCodiciUfficioRequest();
             inValue.username = username;
             inValue.password = password;
@@ -805,7 +805,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub
             return base.Channel.GetElectronicInvoiceStateCounters(request);
         }
         
-        public JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub.ElectronicInvoiceStateCountersAllData[] GetElectronicInvoiceStateCounters(string username, byte[] password, string codiceCliente, System.Nullable<System.DateTime> dataDa, System.Nullable<System.DateTime> dataA) {
+        public JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.ElectronicInvoiceStateCountersAllData[] GetElectronicInvoiceStateCounters(string username, byte[] password, string codiceCliente, System.Nullable<System.DateTime> dataDa, System.Nullable<System.DateTime> dataA) {
             JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub.GetElectronicInvoiceStateCountersRequest inValue = new JalraRo.LanvaNix.ConnectedServices.RegistrazioneCliente_Hub.GetElectronicInvoiceStateCountersRequest();
             inValue.username = username;
             inValue.password = password;
