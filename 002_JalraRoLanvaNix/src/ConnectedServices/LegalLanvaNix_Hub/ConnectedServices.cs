@@ -240,12 +240,12 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
         /// The result is the shared StandardResponse type, not an operation-specific response type.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse AddAddressBookToCompanyResult;
+        public JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse AddAddressBookToCompanyResult;
         
         public AddAddressBookToCompanyResponse() {
         }
         
-        public AddAddressBookToCompanyResponse(JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse AddAddressBookToCompanyResult) {
+        public AddAddressBookToCompanyResponse(JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse AddAddressBookToCompanyResult) {
             this.AddAddressBookToCompanyResult = AddAddressBookToCompanyResult;
         }
     }
@@ -299,12 +299,12 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
         /// The result is a StandardResponse, as with the other assign and remove operations.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse AddAddressBookToUserResult;
+        public JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse AddAddressBookToUserResult;
         
         public AddAddressBookToUserResponse() {
         }
         
-        public AddAddressBookToUserResponse(JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse AddAddressBookToUserResult) {
+        public AddAddressBookToUserResponse(JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse AddAddressBookToUserResult) {
             this.AddAddressBookToUserResult = AddAddressBookToUserResult;
         }
     }
@@ -358,12 +358,12 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
         /// The result is a StandardResponse.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse RemoveAddressBookFromCompanyResult;
+        public JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse RemoveAddressBookFromCompanyResult;
         
         public RemoveAddressBookFromCompanyResponse() {
         }
         
-        public RemoveAddressBookFromCompanyResponse(JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse RemoveAddressBookFromCompanyResult) {
+        public RemoveAddressBookFromCompanyResponse(JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse RemoveAddressBookFromCompanyResult) {
             this.RemoveAddressBookFromCompanyResult = RemoveAddressBookFromCompanyResult;
         }
     }
@@ -416,12 +416,12 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
         /// The result is a StandardResponse.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse RemoveAddressBookFromUserResult;
+        public JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse RemoveAddressBookFromUserResult;
         
         public RemoveAddressBookFromUserResponse() {
         }
         
-        public RemoveAddressBookFromUserResponse(JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub.StandardResponse RemoveAddressBookFromUserResult) {
+        public RemoveAddressBookFromUserResponse(JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse RemoveAddressBookFromUserResult) {
             this.RemoveAddressBookFromUserResult = RemoveAddressBookFromUserResult;
         }
     }

@@ -52,11 +52,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="InvioSMSResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class InvioSMSResponse {
         
         private string invioSMSResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string InvioSMSResult {
             get {
@@ -74,11 +76,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateSharedLinkResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class CreateSharedLinkResponse {
         
         private string createSharedLinkResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string CreateSharedLinkResult {
             get {
@@ -96,11 +100,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateSharedLinkInfoResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class CreateSharedLinkInfoResponse {
         
         private object[] createSharedLinkInfoResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("CreateSharedLinkInfoResult", Namespace="http://www.lanvanix.com/")]
         public object[] CreateSharedLinkInfoResult {
             get {
@@ -140,11 +146,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="hc44Response", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class hc44Response {
         
         private string hc44ResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string hc44Result {
             get {
@@ -162,11 +170,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DistribuisciWebPartResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class DistribuisciWebPartResponse {
         
         private string distribuisciWebPartResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string DistribuisciWebPartResult {
             get {
@@ -184,11 +194,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLogResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class GetLogResponse {
         
         private ArrayOfXElement getLogResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public ArrayOfXElement GetLogResult {
             get {
@@ -206,11 +218,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AddPermessoCartellinaResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class AddPermessoCartellinaResponse {
         
         private string addPermessoCartellinaResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string AddPermessoCartellinaResult {
             get {
@@ -228,11 +242,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SostPermessiRicorsivoCartellinaResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class SostPermessiRicorsivoCartellinaResponse {
         
         private string sostPermessiRicorsivoCartellinaResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string SostPermessiRicorsivoCartellinaResult {
             get {
@@ -250,11 +266,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ExistsPermessoCartellinaResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class ExistsPermessoCartellinaResponse {
         
         private string existsPermessoCartellinaResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string ExistsPermessoCartellinaResult {
             get {
@@ -272,11 +290,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RemovePermessoCartellinaResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class RemovePermessoCartellinaResponse {
         
         private string removePermessoCartellinaResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string RemovePermessoCartellinaResult {
             get {
@@ -316,11 +336,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LanvaNix_Archiviazione_Internet_TOM_InfoDocumentiV2Response", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class LanvaNix_Archiviazione_Internet_TOM_InfoDocumentiV2Response {
         
         private object[] lanvaNix_Archiviazione_Internet_TOM_InfoDocumentiV2ResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public object[] LanvaNix_Archiviazione_Internet_TOM_InfoDocumentiV2Result {
             get {
@@ -338,11 +360,13 @@ namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LanvaNix_EliminaFileFisicoSeConservatoResponse", WrapperNamespace="http://www.lanvanix.com/", IsWrapped=true)]
     public partial class LanvaNix_EliminaFileFisicoSeConservatoResponse {
         
         private string lanvaNix_EliminaFileFisicoSeConservatoResultField;
         
         /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.lanvanix.com/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.lanvanix.com/")]
         public string LanvaNix_EliminaFileFisicoSeConservatoResult {
             get {

@@ -1,3 +1,5 @@
+using StandardResponse = JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub.StandardResponse;
+
 namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     public partial class Service_LanvaNixSoapClient : System.ServiceModel.ClientBase<Service_LanvaNixSoap>, Service_LanvaNixSoap {
         

@@ -1,7 +1,5 @@
 namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     /// <remarks/>
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
         public partial class Service_LanvaNixSoapClient : System.ServiceModel.ClientBase<Service_LanvaNixSoap>, Service_LanvaNixSoap {
         
             public System.Threading.Tasks.Task<LanvaNix_EliminaFileFisicoSeConservatoResponse> LanvaNix_EliminaFileFisicoSeConservatoAsync(string Alias_Utente, byte[] Password, string idUtente, object[] idDocumenti) {

@@ -1,6 +1,4 @@
 namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     public partial class Service_LanvaNixSoapClient : System.ServiceModel.ClientBase<Service_LanvaNixSoap>, Service_LanvaNixSoap {
         
         public string LanvaNix_SpostaAllegati(string username, byte[] pwd, long idDocumentoConservatoOrigine, long idDocumentoConservatoDestinazione, long[] idAllegati) {

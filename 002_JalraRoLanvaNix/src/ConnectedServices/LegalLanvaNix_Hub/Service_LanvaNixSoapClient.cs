@@ -1,7 +1,5 @@
 namespace JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     public partial class Service_LanvaNixSoapClient : System.ServiceModel.ClientBase<Service_LanvaNixSoap>, Service_LanvaNixSoap {
         
         public Service_LanvaNixSoapClient(EndpointConfiguration endpointConfiguration) : 
