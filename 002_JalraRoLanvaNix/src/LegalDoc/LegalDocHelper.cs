@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using JalraRo.Common.ExtensionMethods;
 using JalraRo.LanvaNix.ConnectedServices.LegalDoc_Hub;
 using JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub;
 using JalraRo.LanvaNix.LegalDoc.Old;
