@@ -582,7 +582,7 @@ namespace JalraRo.LanvaNix.LegalDoc
                 var fileSize = info.Length;
                 
                 if (fileSize >= MaxFileSizeCreateDocument || currentFilesSize + fileSize >= MaxFileSizeCreateDocument ||
-                    currentFilesGroup.Count > MaxFilesCreateDocument)
+                    currentFilesGroup.Count >= MaxFilesCreateDocument)
                 {
                     // An oversized file still goes into a group, on its own, so callers must check
                     // size separately if the service rejects it.
