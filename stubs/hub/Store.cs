@@ -66,7 +66,8 @@ public class Store
     public Store(string customersFile, string dataDir)
     {
         var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
-        Customers = JsonSerializer.Deserialize<List<Customer>>(System.IO.File.ReadAllText(customersFile), options)!;
+        Customers = JsonSerializer.Deserialize<JsonElement>(System.IO.File.ReadAllText(customersFile))
+            .GetProperty("Customers").Deserialize<List<Customer>>(options)!;
         uploads = Path.Combine(dataDir, "uploads");
         Directory.CreateDirectory(uploads);
         stateFile = Path.Combine(dataDir, "store.json");
