@@ -47,6 +47,7 @@ namespace AlvaRio.Tests
             Assert.Equal(1, RunCmd("upload", "-u", "user"));
             Assert.Equal(1, RunCmd("GetTipoEsito", "-u", "user", "-p", "pw"));
             Assert.Equal(1, RunCmd("nosuchverb"));
+            Assert.Equal(1, RunCmd("test", "--bogus"));
         }
     }
 }
