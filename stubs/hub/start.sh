@@ -11,7 +11,8 @@ URL=https://localhost:$PORT/LanvaNix_Hub.asmx
 mkdir -p certs data
 
 if [ ! -f certs/server.crt ]; then
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=AlvaRio hub stand-in CA" \
+  # A name of its own: Mono's store keeps one CA per subject name.
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=AlvaRio hub stand-in CA $(openssl rand -hex 6)" \
     -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
     -keyout certs/ca.key -out certs/ca.crt 2>/dev/null
   openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout certs/server.key -out certs/server.csr 2>/dev/null
