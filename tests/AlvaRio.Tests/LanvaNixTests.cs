@@ -26,12 +26,15 @@ namespace AlvaRio.Tests
             Assert.Equal(File.ReadAllBytes(TestHub.Data("IT01234567890_00002.xml")), file.buffer);
             var outcome = lanvaNix.GetFileElectronicInvoiceOutcome(long.Parse(id));
             Assert.Equal("IT01234567890_00002_RC_001.xml", outcome.filename);
+            Assert.Empty(lanvaNix.GetElectronicInvoices("999999999", null, null, DateTime.MinValue, DateTime.MinValue));
+            Assert.Contains("not trovato", Assert.Throws<Exception>(() => lanvaNix.GetFileElectronicInvoiceOutcome(999999999)).Message);
 
             var today = DateTime.Today;
             var client = Assert.Single(lanvaNix.GetElectronicInvoiceStateCounters(new StateCountersFilter { YearStart = (short)today.Year, MonthStart = (byte)today.Month }));
             var month = Assert.Single(client.Positions);
             Assert.Equal((byte)today.Month, month.Mese);
             Assert.True(month.Attive_TotaleFatture >= 1);
+            Assert.Empty(lanvaNix.GetElectronicInvoiceStateCounters(new StateCountersFilter { YearStart = 1999, YearEnd = 1999 }));
         }
 
         [Fact]
