@@ -572,8 +572,6 @@ namespace JalraRo.LanvaNix
             elInvFilter.DataFullInvoices = dataFullInvoices;
 
             var results = LanvaNixClient.GetElectronicInvoices(Auth, elInvFilter);
-            // An empty list arrives as no element at all, which the serializer leaves null.
-            results.ElectronicInvoices = results.ElectronicInvoices ?? new ElectronicInvoice[0];
             return results;
         }
 
@@ -595,7 +593,6 @@ namespace JalraRo.LanvaNix
             };
 
             var eicsr = LanvaNixClient.GetElectronicInvoiceStateCounters(Auth, eicsf);
-            eicsr.Results = eicsr.Results ?? new ElectronicInvoiceStateCountersAllData[0];
             if (eicsr.ResultCode == ResultCode.Success)
             {
                 // Rows are grouped per client. Each client's positions are sorted by year, then

@@ -172,8 +172,8 @@ public class LanvaNixHub(Store store) : ISoapService
             (id == null || i.IdSdi == id) && (idInvoice == null || i.Id == idInvoice) && (file == null || i.FileName == file));
         if (invoice == null) return Failure($"{Error}Fattura non trovata (IdSdi {id})");
         var outcomes = filter.Bool("DataFullOutcomes") == true ? invoice.Outcomes : invoice.Outcomes.TakeLast(1);
-        return [.. Success, .. outcomes.Select(o => new XElement(T + "ElectronicInvoiceOutcomes",
-            T.Val("DataCreazione", o.Date), T.Val("TipoMessaggio", o.Type), T.Val("DescrizioneMessaggio", o.Description), T.Val("NomeFile", o.FileName)))];
+        return [.. Success, new XElement(T + "ElectronicInvoiceOutcomes", outcomes.Select(o => new XElement(T + "ElectronicInvoiceOutcome",
+            T.Val("DataCreazione", o.Date), T.Val("TipoMessaggio", o.Type), T.Val("DescrizioneMessaggio", o.Description), T.Val("NomeFile", o.FileName))))];
     }
 
     XElement?[] Invoices(XElement op)
@@ -185,11 +185,11 @@ public class LanvaNixHub(Store store) : ISoapService
         var list = store.SentBy(c).Where(i => (id == null || i.IdSdi == id) && (zip == null || i.ZipName == zip)
             && (file == null || i.FileName == file) && (from == null || i.Received.Date >= from.Value.Date)
             && (to == null || i.Received.Date <= to.Value.Date) && (proforma == null || i.Proforma == proforma));
-        return [.. Success, .. list.Select(i =>
+        return [.. Success, new XElement(T + "ElectronicInvoices", list.Select(i =>
         {
             var last = i.Outcomes.LastOrDefault();
             // In the order of the client's ElectronicInvoice members.
-            return new XElement(T + "ElectronicInvoices",
+            return new XElement(T + "ElectronicInvoice",
                 T.Val("Id", i.Id), T.Val("IdSdi", i.IdSdi), T.Val("DataRicezioneSdi", i.Received), T.Val("IdCliente", c.Id),
                 T.Val("NomeFileOriginaleZip", i.ZipName), T.Val("NomeFileOriginaleFatturaPA", i.FileName),
                 T.Val("CodiceDestinatario", i.RecipientCode), T.Val("AnagraficaDestinatario", i.RecipientName),
@@ -198,7 +198,7 @@ public class LanvaNixHub(Store store) : ISoapService
                 T.Val("Date", i.Received), T.Val("IdEsito", last?.Id), T.Val("DataEsito", last?.Date),
                 T.Val("MessaggioEsito", last?.Description), T.Val("NomeFileEsito", last?.FileName),
                 T.Val("TipoMessaggioEsito", last?.Type), T.Val("Proforma", i.Proforma));
-        })];
+        }))];
     }
 
     /// <summary>The caller's counts and KB per year and month: sent (active) and received (passive) invoices.</summary>
@@ -208,7 +208,7 @@ public class LanvaNixHub(Store store) : ISoapService
         var f = op.Child("filter");
         bool Matches(string? part, string value) => string.IsNullOrEmpty(part) || value.Contains(part, StringComparison.OrdinalIgnoreCase);
         if (!Matches(f.Text("PartialVat"), c.VatNumber) || !Matches(f.Text("PartialCF"), c.VatNumber) || !Matches(f.Text("PartialCustomerCode"), c.Code))
-            return Success;
+            return [.. Success, new XElement(T + "Results")];
         var from = f.Int("YearStart") * 100 + Math.Max(f.Int("MonthStart"), 1);
         var to = f.Int("YearEnd") == 0 ? int.MaxValue : f.Int("YearEnd") * 100 + (f.Int("MonthEnd") is > 0 and var m ? m : 12);
         var proforma = f.Bool("ProformaInvoice");
@@ -216,19 +216,19 @@ public class LanvaNixHub(Store store) : ISoapService
         static long KB(List<SentInvoice> l) => (l.Sum(i => (long)i.File.Length) + 1023) / 1024;
         var sent = store.SentBy(c).Where(i => proforma == null || i.Proforma == proforma).ToList();
         var received = store.ReceivedBy(c).ToList();
-        return [.. Success, .. sent.Concat(received).Select(Month).Where(m => m >= from && m <= to).Distinct().Order().Select(m =>
+        return [.. Success, new XElement(T + "Results", sent.Concat(received).Select(Month).Where(m => m >= from && m <= to).Distinct().Order().Select(m =>
         {
             var s = sent.Where(i => Month(i) == m).ToList();
             var r = received.Where(i => Month(i) == m).ToList();
             // In the order of the client's ElectronicInvoiceStateCountersAllData members, base class first.
-            return new XElement(T + "Results",
+            return new XElement(T + "ElectronicInvoiceStateCountersAllData",
                 T.Val("CodiceCliente", c.Code), T.Val("PartitaIva", c.VatNumber), T.Val("RagioneSociale", c.Name),
                 T.Val("Anno", m / 100), T.Val("NumeroMese", m % 100), T.Val("Mese", MonthNames[m % 100 - 1]),
                 T.Val("RicevutaDiConsegna", s.Count(i => i.Outcomes.Any(o => o.Type == "RC"))),
                 T.Val("NotificaScarto", s.Count(i => i.Outcomes.Any(o => o.Type == "NS"))),
                 T.Val("Attive_TotaleFatture", s.Count), T.Val("Attive_TotaleSpazioOccupatoKB", KB(s)),
                 T.Val("Passive_TotaleFatture", r.Count), T.Val("Passive_TotaleSpazioOccupatoKB", KB(r)));
-        })];
+        }))];
     }
 
     XElement?[] FileInvoice(XElement op)

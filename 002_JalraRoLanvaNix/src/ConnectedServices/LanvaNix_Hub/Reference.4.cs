@@ -121,7 +121,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub {
         private ElectronicInvoiceOutcome[] electronicInvoiceOutcomesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public ElectronicInvoiceOutcome[] ElectronicInvoiceOutcomes {
             get {
                 return this.electronicInvoiceOutcomesField;
@@ -198,7 +198,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub {
         private ElectronicInvoice[] electronicInvoicesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public ElectronicInvoice[] ElectronicInvoices {
             get {
                 return this.electronicInvoicesField;
@@ -327,7 +327,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.LanvaNix_Hub {
         private ElectronicInvoiceStateCountersAllData[] resultsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public ElectronicInvoiceStateCountersAllData[] Results {
             get {
                 return this.resultsField;
