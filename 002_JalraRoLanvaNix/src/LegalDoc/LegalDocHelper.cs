@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using JalraRo.Common.ExtensionMethods;
 using JalraRo.LanvaNix.ConnectedServices.LegalDoc_Hub;
 using JalraRo.LanvaNix.ConnectedServices.LegalLanvaNix_Hub;
 using JalraRo.LanvaNix.LegalDoc.Old;
@@ -581,7 +582,7 @@ namespace JalraRo.LanvaNix.LegalDoc
                 var fileSize = info.Length;
                 
                 if (fileSize >= MaxFileSizeCreateDocument || currentFilesSize + fileSize >= MaxFileSizeCreateDocument ||
-                    currentFilesGroup.Count > MaxFilesCreateDocument)
+                    currentFilesGroup.Count >= MaxFilesCreateDocument)
                 {
                     // An oversized file still goes into a group, on its own, so callers must check
                     // size separately if the service rejects it.
