@@ -125,7 +125,7 @@ namespace JalraRo.LanvaNix.FatturaPassivaPA
             // "..\x.xml".
             if (!full.StartsWith(baseFull, StringComparison.OrdinalIgnoreCase))
                 throw new InvalidDataException("Invalid invoice file name [" + fileName + "]");
-            return Path.Combine(path, fileName);
+            return Path.Combine(path ?? "", fileName);
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.FatturaPassivaPA_Hub {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BasicConditionOfLong", Namespace="http://2csolution.it/FatturaPassivaPA/DTO/V1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BasicConditionOfLong", Namespace="http://zalvovo.it/FatturaPassivaPA/DTO/V1.0")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(JalraRo.LanvaNix.ConnectedServices.FatturaPassivaPA_Hub.NumberConditionOfLong))]
     public class BasicConditionOfLong {
         
@@ -106,7 +106,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.FatturaPassivaPA_Hub {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BasicConditionOfDateTime", Namespace="http://2csolution.it/FatturaPassivaPA/DTO/V1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BasicConditionOfDateTime", Namespace="http://zalvovo.it/FatturaPassivaPA/DTO/V1.0")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(JalraRo.LanvaNix.ConnectedServices.FatturaPassivaPA_Hub.NumberConditionOfDateTime))]
     public class BasicConditionOfDateTime {
         
@@ -209,7 +209,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.FatturaPassivaPA_Hub {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Fattura", Namespace="http://2csolution.it/FatturaPassivaPA/DTO/V1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Fattura", Namespace="http://zalvovo.it/FatturaPassivaPA/DTO/V1.0")]
     public class Fattura {
         
         private DatiFattura DatiFatturaField;
@@ -239,7 +239,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.FatturaPassivaPA_Hub {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ElectronicInvoiceState", Namespace="http://2csolution.it/FatturaPassivaPA/DTO/V1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ElectronicInvoiceState", Namespace="http://zalvovo.it/FatturaPassivaPA/DTO/V1.0")]
     public class ElectronicInvoiceState {
         
         private string DescriptionField;
@@ -659,7 +659,7 @@ namespace JalraRo.LanvaNix.ConnectedServices.FatturaPassivaPA_Hub {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GetElectronicInvoicesFilter", Namespace="http://2csolution.it/FatturaPassivaPA/DTO/V1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetElectronicInvoicesFilter", Namespace="http://zalvovo.it/FatturaPassivaPA/DTO/V1.0")]
     public class GetElectronicInvoicesFilter {
         
         private string CodiceUfficioField;
