@@ -12,7 +12,7 @@ var port = int.Parse(Environment.GetEnvironmentVariable("HUB_PORT") ?? "8443");
 var store = new Store("customers.json", "data");
 
 // To add a service: write its class in a new file and list it here.
-ISoapService[] services = [new LanvaNixHub(store), new LegalLanvaNix(store, "data")];
+ISoapService[] services = [new LanvaNixHub(store), new LegalLanvaNix(store, "data"), new FatturaPassivaPA(store, "data")];
 
 var builder = WebApplication.CreateBuilder(args);
 builder.WebHost.ConfigureKestrel(k => k.ListenLocalhost(port, l =>
