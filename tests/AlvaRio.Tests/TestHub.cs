@@ -7,11 +7,12 @@ namespace AlvaRio.Tests
 {
     /// <summary>
     /// The hub stand-in the tests run against (stubs/hub/start.sh starts it on 8443, the settings'
-    /// default), its customer from stubs/hub/customers.json, and the test invoices in data/.
+    /// default; HUB_PORT overrides), its customer from stubs/hub/customers.json, and the test invoices in data/.
     /// </summary>
     internal static class TestHub
     {
-        internal const string Url = "https://localhost:8443/LanvaNix_Hub.asmx";
+        internal static readonly string Host = $"https://localhost:{Environment.GetEnvironmentVariable("HUB_PORT") ?? "8443"}";
+        internal static readonly string Url = Host + "/LanvaNix_Hub.asmx";
         internal const string User = "ALFA01";
         internal const string Password = "alfa-pw";
 
