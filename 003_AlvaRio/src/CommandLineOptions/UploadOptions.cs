@@ -40,8 +40,26 @@ namespace AlvaRio.CommandLineOptions
         /// <summary>
         /// Several paths are passed as one argument separated by semicolons.
         /// </summary>
-        [Option('f', "files", Required = false, Separator = ';', HelpText = "File paths or folder path", Default = "")]
+        [Option('f', "files", Required = false, Separator = ';', HelpText = "File paths or folder path")]
         public IEnumerable<string> Files { get; set; }
+
+        /// <summary>
+        /// The wizard's data page is filled from these; named as AlvaRioCmd's upload options.
+        /// </summary>
+        [Option('i', "inputdir", Required = false, HelpText = "Input directory")]
+        public string InputDir { get; set; }
+
+        [Option('b', "backupdir", Required = false, HelpText = "Backup directory")]
+        public string BackupDir { get; set; }
+
+        [Option('r', "resultdir", Required = false, HelpText = "Output directory")]
+        public string ResultDir { get; set; }
+
+        [Option('u', "user", Required = false, HelpText = "User name")]
+        public string User { get; set; }
+
+        [Option('p', "password", Required = false, HelpText = "Password")]
+        public string Password { get; set; }
 
         /// <summary>
         /// Each switch below is nullable so that an absent switch stays null and is replaced from
