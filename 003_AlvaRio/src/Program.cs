@@ -45,7 +45,7 @@ namespace AlvaRio
                 if (prog == 1)
                 {
                     Debug.WriteLine("Display help");
-                    var helpText = HelpText.AutoBuild(result, 80);
+                    var helpText = HelpText.AutoBuild(result, h => HelpText.DefaultParsingErrorsHandler(result, h), e => e, maxDisplayWidth: 80);
                     helpText.Copyright = string.Empty;
                     helpText.Heading = string.Empty;
                     MessageBox.Show(helpText, "Error", MessageBoxButtons.OK,MessageBoxIcon.Error);
