@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using JalraRo.LanvaNix;
@@ -225,7 +226,9 @@ namespace AlvaRio
             // TLS 1.2 is set before the connection check, so the check uses it.
             LanvaNix.SetCustomSecurityProtocol(SecurityProtocolType.Tls12);
             var errorMsg = "";
-            if (!LanvaNix.CheckConnection(out errorMsg))
+            // Under Mono a WCF call on the UI thread can wait for a callback posted to that same
+            // thread and time out, so the check runs on a pool thread while this one waits.
+            if (!Task.Run(() => LanvaNix.CheckConnection(out errorMsg)).Result)
             {
                 MessageBox.Show(errorMsg);
                 invalid = true;
