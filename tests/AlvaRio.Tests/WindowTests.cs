@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -11,17 +13,33 @@ using Window = AlvaRio.AlvaRio;
 namespace AlvaRio.Tests
 {
     /// <summary>
-    /// Runs AlvaRio's Main on a UI thread of its own (needs a display: Xvfb in CI) and drives the real
-    /// window from a timer in Main's message loops. Each open message box is read into Boxes and closed.
+    /// Runs AlvaRio's Main on a UI thread (needs a display: Xvfb in CI) and drives the real
+    /// window from a timer in Main's message loops. Each open message box is read into boxes and closed.
     /// </summary>
     public class WindowTests
     {
         private readonly List<string> boxes = new List<string>();
 
+        /// <summary>
+        /// Mono's WinForms posts BackgroundWorker and other callbacks to the first thread that used
+        /// WinForms, so every window test runs on this one UI thread.
+        /// </summary>
+        private static readonly BlockingCollection<Action> uiThread = StartUiThread();
+
+        private static BlockingCollection<Action> StartUiThread()
+        {
+            var queue = new BlockingCollection<Action>();
+            var thread = new Thread(() => { foreach (var action in queue.GetConsumingEnumerable()) action(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return queue;
+        }
+
         private int Run(string[] args, params Func<Window, bool>[] steps)
         {
             int exit = -1;
-            var thread = new Thread(() =>
+            var done = new ManualResetEventSlim();
+            uiThread.Add(() =>
             {
                 var pending = new Queue<Func<Window, bool>>(steps);
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -40,18 +58,29 @@ namespace AlvaRio.Tests
                     }
                 };
                 timer.Start();
-                exit = (int)typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { args });
-                timer.Dispose();
+                try
+                {
+                    // As in a new process: no WinForms context until the window makes one.
+                    SynchronizationContext.SetSynchronizationContext(null);
+                    exit = (int)typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { args });
+                }
+                finally
+                {
+                    timer.Dispose();
+                    done.Set();
+                }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "AlvaRio did not end; boxes: " + string.Join(" | ", boxes));
+            Assert.True(done.Wait(TimeSpan.FromMinutes(2)), "AlvaRio did not end; boxes: " + string.Join(" | ", boxes));
             return exit;
         }
 
         private static T Get<T>(Window w, string field) => (T)typeof(Window).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
 
         private static WizardControl Wizard(Window w) => Get<WizardControl>(w, "wizardControl1");
+
+        private static string Page(Window w) => Wizard(w).SelectedPage.Name;
+
+        private static TextBox Box(Window w, string name) => Get<TextBox>(w, name);
 
         /// <summary>Clicks the wizard's button with this text later, so a box it opens does not block the timer.</summary>
         private static bool Click(Window w, string text)
@@ -70,6 +99,13 @@ namespace AlvaRio.Tests
             Assert.StartsWith("Error: ", help);
             Assert.Contains("Option 'bogus' is unknown.", help);
             Assert.Contains("--inputdir", help);
+        }
+
+        [Fact]
+        public void Test_verb_shows_Succeded_with_the_hub_up()
+        {
+            Assert.Equal(0, Run(new[] { "test" }));
+            Assert.Equal(new[] { "Info: Succeded" }, boxes);
         }
 
         [Fact]
@@ -109,6 +145,86 @@ namespace AlvaRio.Tests
             Assert.Equal(0, exit);
             Assert.Equal(new[] { "welcomeWizardPage1", "AlvaRio" }, seen);
             Assert.Equal(new[] { ": Sind Sie sicher, dass Sie die Übertragung abbrechen wollen?" }, boxes);
+        }
+    
+        [Fact]
+        public void Wizard_checks_the_data_uploads_the_folder_and_lists_errors_first()
+        {
+            var input = TestHub.NewDir();
+            foreach (var f in new[] { "IT01234567890_00001.xml", "promemoria.xml" }) File.Copy(TestHub.Data(f), Path.Combine(input, f));
+            string culture = null, filled = null, userError = null, stayed = null, log = null, protocol = null;
+            var progress = 0;
+
+            var exit = Run(new[] { "ui", "--inputdir", input, "--user", TestHub.User, "--password", "wrong", "--language", "de" },
+                w =>
+                {
+                    culture = Thread.CurrentThread.CurrentUICulture.Name;
+                    return Click(w, "Weiter >");
+                },
+                w =>
+                {
+                    if (Page(w) != "wizardPageChooseData") return false;
+                    filled = string.Join("|", Box(w, "tbDirectory").Text, Box(w, "tbUser").Text, Box(w, "tbPassword").Text, Box(w, "tbBackupDir").Text);
+                    Box(w, "tbUser").Text = "";
+                    return Click(w, "Weiter >");
+                },
+                w =>
+                {
+                    userError = Get<ErrorProvider>(w, "errorProvider1").GetError(Box(w, "tbUser"));
+                    if (userError == "") return false;
+                    Box(w, "tbUser").Text = TestHub.User;
+                    return Click(w, "Weiter >");
+                },
+                w =>
+                {
+                    if (boxes.Count == 0) return false;
+                    stayed = Page(w);
+                    Box(w, "tbPassword").Text = TestHub.Password;
+                    return Click(w, "Weiter >");
+                },
+                w =>
+                {
+                    if (Page(w) != "completionWizardPage1") return false;
+                    log = Get<RichTextBox>(w, "rtbLog").Text;
+                    progress = Get<ProgressBar>(w, "progressBar1").Value;
+                    protocol = Get<RichTextBox>(w, "rtbProtocol").Text;
+                    return Click(w, "Fertigstellen");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal("de", culture);
+            Assert.Equal(input + "|ALFA01|wrong|", filled);
+            Assert.Equal("Bitte einen Benutzer eingeben", userError);
+            Assert.Equal(new[] { ": Errore --> Codice cliente o password non validi" }, boxes);
+            Assert.Equal("wizardPageChooseData", stayed);
+            Assert.Contains(Path.Combine(input, "promemoria.xml"), log);
+            Assert.Equal(100, progress);
+            var order = new[] { "Fehler:", "promemoria.xml:", "Erfolgreich übertragen:", "IT01234567890_00001.xml:" }.Select(t => protocol.IndexOf(t)).ToList();
+            Assert.True(order[0] >= 0 && order.SequenceEqual(order.OrderBy(i => i)), protocol);
+            // No backup folder given: the files are archived under <folder>/backup.
+            var day = Path.Combine(input, "backup", DateTime.Now.ToString("yyyy-MM-dd"));
+            Assert.Single(Directory.GetFiles(Path.Combine(day, "ok")));
+            Assert.Single(Directory.GetFiles(Path.Combine(day, "failed")));
+            Assert.Equal(new[] { TestHub.User, input }, new[] { Properties.Settings.Default.User, Properties.Settings.Default.Directory });
+        }
+
+        [Fact]
+        public void An_empty_folder_gives_the_no_entries_protocol()
+        {
+            string protocol = null;
+            var exit = Run(new[] { "--inputdir", TestHub.NewDir(), "--user", TestHub.User, "--password", TestHub.Password },
+                w => Click(w, "Weiter >"),
+                w => Page(w) == "wizardPageChooseData" && Click(w, "Weiter >"),
+                w =>
+                {
+                    if (Page(w) != "completionWizardPage1") return false;
+                    protocol = Get<RichTextBox>(w, "rtbProtocol").Text;
+                    return Click(w, "Fertigstellen");
+                });
+
+            Assert.Equal(0, exit);
+            Assert.Equal("Keine Einträge vorhanden", protocol);
+            Assert.Empty(boxes);
         }
     }
 }
