@@ -36,9 +36,9 @@ public class LegalLanvaNix(Store store, string dataDir) : ISoapService
         object result = name switch
         {
             "LanvaNix_Contatto" => 0,
-            "SolutionScan_CheckUtente" => User(op.Text("Alias_Utente"), op.Bytes("Password")) is { } c ? c.Id.ToString()
+            "SolutionScan_CheckUtente" => store.Login(op.Text("Alias_Utente"), op.Bytes("Password")) is { } c ? c.Id.ToString()
                 : "Errore: utente o password non validi",
-            "SolutionScan_GetNumeroTipologie" => User(op.Text("Alias_utente"), op.Bytes("Password")) is null ? "Errore: utente o password non validi"
+            "SolutionScan_GetNumeroTipologie" => store.Login(op.Text("Alias_utente"), op.Bytes("Password")) is null ? "Errore: utente o password non validi"
                 : Tipologie.TryGetValue(op.Text("IdTipologia") ?? "", out var numero) ? numero
                 : $"Errore: tipologia {op.Text("IdTipologia")} sconosciuta",
             "CreatePathFileZip" => CreatePathFileZip(),
@@ -50,8 +50,6 @@ public class LegalLanvaNix(Store store, string dataDir) : ISoapService
         return new XElement(L + name + "Response", new XAttribute(XNamespace.Xmlns + "xsi", Xsi), new XAttribute(XNamespace.Xmlns + "xsd", Xsd),
             new XElement(L + name + "Result", result));
     }
-
-    Customer? User(string? alias, byte[]? password) => store.Login(alias, password);
 
     string CreatePathFileZip()
     {
@@ -124,7 +122,7 @@ public class LegalLanvaNix(Store store, string dataDir) : ISoapService
 
     string AddAttachment(XElement op)
     {
-        if (User(op.Text("username"), op.Bytes("pwd")) is not { } user) return "ERROR: utente o password non validi";
+        if (store.Login(op.Text("username"), op.Bytes("pwd")) is not { } user) return "ERROR: utente o password non validi";
         var id = op.Long("idDocumentoConservato");
         var dir = System.IO.Path.Combine(archive, id.ToString()!);
         var info = System.IO.Path.Combine(dir, "documento.xml");

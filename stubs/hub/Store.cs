@@ -91,14 +91,15 @@ public class Store
         }
     }
 
+    bool IssuedTo(Customer c, string? name)
+    {
+        lock (gate) return name != null && state.IssuedZips.TryGetValue(name, out var owner) && owner == c.Code;
+    }
+
     /// <summary>Keeps the zip under a name issued to the customer; returns the reason when it refuses.</summary>
     public string? Upload(Customer c, string? name, byte[]? bytes)
     {
-        lock (gate)
-        {
-            if (name == null || !state.IssuedZips.TryGetValue(name, out var owner) || owner != c.Code)
-                return $"il nome file {name} non è stato rilasciato a {c.Code}";
-        }
+        if (!IssuedTo(c, name)) return $"il nome file {name} non è stato rilasciato a {c.Code}";
         try
         {
             using var zip = new ZipArchive(new MemoryStream(bytes ?? []));
@@ -115,10 +116,7 @@ public class Store
     /// <summary>The zip the customer uploaded under that name, or null.</summary>
     public byte[]? Uploaded(Customer c, string? name)
     {
-        lock (gate)
-        {
-            if (name == null || !state.IssuedZips.TryGetValue(name, out var owner) || owner != c.Code) return null;
-        }
+        if (!IssuedTo(c, name)) return null;
         var path = Path.Combine(uploads, name);
         return System.IO.File.Exists(path) ? System.IO.File.ReadAllBytes(path) : null;
     }

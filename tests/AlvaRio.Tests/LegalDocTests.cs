@@ -23,7 +23,7 @@ namespace AlvaRio.Tests
         }
 
         /// <summary>The stand-in's legal service (stubs/hub, on 8443 as CI starts it; HUB_PORT overrides), with TestHub's customer.</summary>
-        private static readonly string Url = $"https://localhost:{Environment.GetEnvironmentVariable("HUB_PORT") ?? "8443"}/LegalLanvaNix_Hub.asmx";
+        private static readonly string Url = TestHub.Host + "/LegalLanvaNix_Hub.asmx";
         private const string User = TestHub.User, Password = TestHub.Password;
 
         private static LegalDocHelper Helper() => new LegalDocHelper(Url, User, Password);
