@@ -3,6 +3,10 @@ using System.IO;
 using System.Linq;
 using JalraRo.LanvaNix;
 
+// Mono's TLS set-up is not safe when several threads make their first HTTPS call at once: now and then every
+// call of the test process then fails with CERTIFICATE_VERIFY_FAILED. The test classes therefore run one by one.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AlvaRio.Tests
 {
     /// <summary>
