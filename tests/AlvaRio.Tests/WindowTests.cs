@@ -150,12 +150,16 @@ namespace AlvaRio.Tests
         [Fact]
         public void Wizard_checks_the_data_uploads_the_folder_and_lists_errors_first()
         {
+            // A new user: nothing saved yet.
+            var settings = Properties.Settings.Default;
+            settings.User = settings.Directory = settings.BackupDir = settings.ResultDir = "";
             var input = TestHub.NewDir();
+            var results = TestHub.NewDir();
             foreach (var f in new[] { "IT01234567890_00001.xml", "promemoria.xml" }) File.Copy(TestHub.Data(f), Path.Combine(input, f));
             string culture = null, filled = null, userError = null, stayed = null, log = null, protocol = null;
             var progress = 0;
 
-            var exit = Run(new[] { "ui", "--inputdir", input, "--user", TestHub.User, "--password", "wrong", "--language", "de" },
+            var exit = Run(new[] { "ui", "--inputdir", input, "--user", TestHub.User, "--password", "wrong", "--language", "de", "-r", results },
                 w =>
                 {
                     culture = Thread.CurrentThread.CurrentUICulture.Name;
@@ -205,7 +209,34 @@ namespace AlvaRio.Tests
             var day = Path.Combine(input, "backup", DateTime.Now.ToString("yyyy-MM-dd"));
             Assert.Single(Directory.GetFiles(Path.Combine(day, "ok")));
             Assert.Single(Directory.GetFiles(Path.Combine(day, "failed")));
-            Assert.Equal(new[] { TestHub.User, input }, new[] { Properties.Settings.Default.User, Properties.Settings.Default.Directory });
+
+            // What the data page saved fills the fields at the next start; a user given on the command line still wins.
+            var backup = TestHub.NewDir();
+            string[] next = null, other = null;
+            Func<Window, string[]> Fields = w => new[] { "tbDirectory", "tbBackupDir", "tbResultDir", "tbUser" }.Select(b => Box(w, b).Text).ToArray();
+            Run(new string[0],
+                w => Click(w, "Weiter >"),
+                w =>
+                {
+                    if (Page(w) != "wizardPageChooseData") return false;
+                    next = Fields(w);
+                    Box(w, "tbBackupDir").Text = backup;
+                    Box(w, "tbPassword").Text = TestHub.Password;
+                    return Click(w, "Weiter >");
+                },
+                w => Page(w) == "completionWizardPage1" && Click(w, "Fertigstellen"));
+            Run(new[] { "-u", "OTHER" },
+                w => Click(w, "Weiter >"),
+                w =>
+                {
+                    if (Page(w) != "wizardPageChooseData") return false;
+                    other = Fields(w);
+                    // The data page has no cancel button: the window is closed.
+                    w.BeginInvoke((Action)w.Close);
+                    return true;
+                });
+            Assert.Equal(new[] { input, "", results, TestHub.User }, next);
+            Assert.Equal(new[] { input, backup, results, "OTHER" }, other);
         }
 
         [Fact]

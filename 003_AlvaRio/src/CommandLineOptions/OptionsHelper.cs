@@ -36,6 +36,14 @@ namespace AlvaRio.CommandLineOptions
                 uploadOptions.UploadMissing = Properties.Settings.Default.UploadMissing;
             if (uploadOptions.UploadMissingOnly == null)
                 uploadOptions.UploadMissingOnly = Properties.Settings.Default.UploadMissingOnly;
+            if (uploadOptions.InputDir == null)
+                uploadOptions.InputDir = Properties.Settings.Default.Directory;
+            if (uploadOptions.BackupDir == null)
+                uploadOptions.BackupDir = Properties.Settings.Default.BackupDir;
+            if (uploadOptions.ResultDir == null)
+                uploadOptions.ResultDir = Properties.Settings.Default.ResultDir;
+            if (uploadOptions.User == null)
+                uploadOptions.User = Properties.Settings.Default.User;
 
 
         }
