@@ -213,13 +213,13 @@ namespace AlvaRio.Tests
             // What the data page saved fills the fields at the next start; a user given on the command line still wins.
             var backup = TestHub.NewDir();
             string[] next = null, other = null;
-            Func<Window, string[]> Fields = w => new[] { "tbDirectory", "tbBackupDir", "tbResultDir", "tbUser" }.Select(b => Box(w, b).Text).ToArray();
+            Func<Window, string[]> fields = w => new[] { "tbDirectory", "tbBackupDir", "tbResultDir", "tbUser" }.Select(b => Box(w, b).Text).ToArray();
             Run(new string[0],
                 w => Click(w, "Weiter >"),
                 w =>
                 {
                     if (Page(w) != "wizardPageChooseData") return false;
-                    next = Fields(w);
+                    next = fields(w);
                     Box(w, "tbBackupDir").Text = backup;
                     Box(w, "tbPassword").Text = TestHub.Password;
                     return Click(w, "Weiter >");
@@ -230,7 +230,7 @@ namespace AlvaRio.Tests
                 w =>
                 {
                     if (Page(w) != "wizardPageChooseData") return false;
-                    other = Fields(w);
+                    other = fields(w);
                     // The data page has no cancel button: the window is closed.
                     w.BeginInvoke((Action)w.Close);
                     return true;
