@@ -1,4 +1,5 @@
 using CommandLine;
+using CommandLine.Text;
 
 namespace AlvaRio.Utilities
 {
@@ -19,16 +20,20 @@ namespace AlvaRio.Utilities
                 case ErrorType.MissingValueOptionError:
                 case ErrorType.UnknownOptionError:
                 case ErrorType.MissingRequiredOptionError:
-                case ErrorType.MutuallyExclusiveSetError:
                 case ErrorType.BadFormatTokenError:
                 case ErrorType.NoVerbSelectedError:
                 case ErrorType.BadVerbSelectedError:
                 case ErrorType.RepeatedOptionError:
                 case ErrorType.SequenceOutOfRangeError:
+                    // Text comes from the library's default sentence builder.
+                    retval = SentenceBuilder.Create().FormatError(err);
+                    break;
+                // The sentence builder has no text for a single one of these, so the error's own
+                // ToString stands.
+                case ErrorType.MutuallyExclusiveSetError:
                 case ErrorType.VersionRequestedError:
                 case ErrorType.HelpVerbRequestedError:
                 case ErrorType.HelpRequestedError:
-                    // Text comes from the error object's own ToString.
                     retval = err.ToString();
                     break;
             }

@@ -27,7 +27,11 @@ namespace AlvaRio.Tests
             Error missing = null;
             new Parser(s => s.HelpWriter = null).ParseArguments<Opts>(new string[0]).WithNotParsed(e => missing = e.First());
             Assert.Equal(ErrorType.MissingRequiredOptionError, missing.Tag);
-            Assert.False(string.IsNullOrEmpty(CommandLineHelper.GetErrorText(missing)));
+            Assert.Contains("'x'", CommandLineHelper.GetErrorText(missing));
+
+            Error help = null;
+            new Parser(s => s.HelpWriter = null).ParseArguments<Opts>(new[] { "--help" }).WithNotParsed(e => help = e.First());
+            Assert.False(string.IsNullOrEmpty(CommandLineHelper.GetErrorText(help)));
 
             Error unlisted = null;
             new Parser(s => s.HelpWriter = null).ParseArguments<GroupOpts>(new string[0]).WithNotParsed(e => unlisted = e.First());
