@@ -302,7 +302,10 @@ namespace JalraRo.LanvaNix
                     MoveFile2Backup(fileName, hasOwnProtocolEntry, entry);
                 }
             }
-            Protocol.Add(entry);
+            if (!Protocol.Contains(entry))
+            {
+                Protocol.Add(entry);
+            }
 
             if (!string.IsNullOrEmpty(ResultDir))
             {

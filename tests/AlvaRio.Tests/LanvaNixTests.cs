@@ -54,6 +54,18 @@ namespace AlvaRio.Tests
         }
 
         [Fact]
+        public void With_CheckUploadedFile_a_sent_file_has_one_protocol_entry_with_its_outcome()
+        {
+            var dir = TestHub.NewDir();
+            var lanvaNix = TestHub.Client(dir);
+            lanvaNix.CheckUploadedFile = true;
+
+            TestHub.Send(lanvaNix, dir, "IT01234567890_00002.xml");
+
+            Assert.Equal("RC", Assert.Single(lanvaNix.Protocol).TipoEsito);
+        }
+
+        [Fact]
         public void A_p7m_file_whatever_the_case_of_its_extension_is_sent_as_already_signed()
         {
             var dir = TestHub.NewDir();
