@@ -139,6 +139,10 @@ namespace AlvaRio
         {
             // RunWorkerCompleted is raised on the UI thread here, so the wizard can be driven
             // directly.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
             wizardControl1.SetNextPage();
         }
 
@@ -240,7 +244,15 @@ namespace AlvaRio
 
         private void wizardControl1_CancelClick(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            MessageBox.Show(Resource.galralia.ID_SIND_SIE_SICHER_DASS_SIE_DIE_UEBERTRAGUNG_FRAGE);
+            if (MessageBox.Show(Resource.galralia.ID_SIND_SIE_SICHER_DASS_SIE_DIE_UEBERTRAGUNG_FRAGE, Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                e.Cancel = true;
+                return;
+            }
+            if (backgroundWorker.IsBusy)
+            {
+                backgroundWorker.CancelAsync();
+            }
         }
 
         private void wizardControl1_FinishClick(object sender, System.ComponentModel.CancelEventArgs e)

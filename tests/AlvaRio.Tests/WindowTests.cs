@@ -14,11 +14,13 @@ namespace AlvaRio.Tests
 {
     /// <summary>
     /// Runs AlvaRio's Main on a UI thread (needs a display: Xvfb in CI) and drives the real
-    /// window from a timer in Main's message loops. Each open message box is read into boxes and closed.
+    /// window from a timer in Main's message loops. Each open message box is read into boxes and
+    /// answered as Enter would, or with the next of answers.
     /// </summary>
     public class WindowTests
     {
         private readonly List<string> boxes = new List<string>();
+        private readonly Queue<DialogResult> answers = new Queue<DialogResult>();
 
         /// <summary>
         /// Mono's WinForms posts BackgroundWorker and other callbacks to the first thread that used
@@ -50,7 +52,8 @@ namespace AlvaRio.Tests
                     if (box != null)
                     {
                         boxes.Add(box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                        box.Close();
+                        if (answers.Count > 0) box.DialogResult = answers.Dequeue();
+                        else ((Button)box.AcceptButton).PerformClick();
                     }
                     else if (open.OfType<Window>().FirstOrDefault() is Window w && pending.Count > 0 && pending.Peek()(w))
                     {
@@ -134,17 +137,28 @@ namespace AlvaRio.Tests
         public void Start_without_arguments_shows_the_welcome_page_and_cancel_closes_it()
         {
             string[] seen = null;
+            string stayed = null;
+            answers.Enqueue(DialogResult.No);
             var exit = Run(new string[0],
                 w =>
                 {
                     var wizard = Wizard(w);
                     seen = new[] { wizard.SelectedPage.Name, wizard.Controls.OfType<Label>().First().Text };
                     return Click(w, "Abbrechen");
+                },
+                w =>
+                {
+                    // Answering No keeps the window; Yes closes it.
+                    if (boxes.Count == 0) return false;
+                    stayed = Page(w);
+                    return Click(w, "Abbrechen");
                 });
 
             Assert.Equal(0, exit);
             Assert.Equal(new[] { "welcomeWizardPage1", "AlvaRio" }, seen);
-            Assert.Equal(new[] { ": Sind Sie sicher, dass Sie die Übertragung abbrechen wollen?" }, boxes);
+            Assert.Equal("welcomeWizardPage1", stayed);
+            var question = "AlvaRio: Sind Sie sicher, dass Sie die Übertragung abbrechen wollen?";
+            Assert.Equal(new[] { question, question }, boxes);
         }
     
         [Fact]
@@ -240,10 +254,10 @@ namespace AlvaRio.Tests
         }
 
         [Fact]
-        public void An_empty_folder_gives_the_no_entries_protocol()
+        public void An_empty_folder_gives_the_no_entries_protocol_and_a_missing_one_its_error_first()
         {
             string protocol = null;
-            var exit = Run(new[] { "--inputdir", TestHub.NewDir(), "--user", TestHub.User, "--password", TestHub.Password },
+            Func<string, int> upload = folder => Run(new[] { "--inputdir", folder, "--user", TestHub.User, "--password", TestHub.Password },
                 w => Click(w, "Weiter >"),
                 w => Page(w) == "wizardPageChooseData" && Click(w, "Weiter >"),
                 w =>
@@ -253,9 +267,14 @@ namespace AlvaRio.Tests
                     return Click(w, "Fertigstellen");
                 });
 
-            Assert.Equal(0, exit);
+            Assert.Equal(0, upload(TestHub.NewDir()));
             Assert.Equal("Keine Einträge vorhanden", protocol);
             Assert.Empty(boxes);
+
+            var missing = Path.Combine(TestHub.NewDir(), "missing");
+            Assert.Equal(0, upload(missing));
+            Assert.Equal("Keine Einträge vorhanden", protocol);
+            Assert.Contains(missing, Assert.Single(boxes));
         }
     }
 }
