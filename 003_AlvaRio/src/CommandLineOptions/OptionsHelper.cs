@@ -10,9 +10,9 @@ namespace AlvaRio.CommandLineOptions
     {
         public static void SetDefaultValues(UploadOptions uploadOptions)
         {
-            // Folder defaults to "" in the verb attribute, so this only applies when the object
-            // was built without parsing, as in the no-verb path.
-            if (uploadOptions.Folder == null)
+            // Folder defaults to "" in the verb attribute, so an empty value also counts as unset,
+            // as does null when the object was built without parsing, as in the no-verb path.
+            if (string.IsNullOrEmpty(uploadOptions.Folder))
                 uploadOptions.Folder = Properties.Settings.Default.LanvaNixDefaultFolder;
             if (uploadOptions.LanvaNixUrl == null)
                 uploadOptions.LanvaNixUrl = Properties.Settings.Default.LanvaNixUrl;
