@@ -201,37 +201,37 @@ namespace JalraRo.LanvaNix
         {
             // This flag is the running success flag: once it is false, every later step is
             // skipped, and the file is archived under "failed".
-            bool hasOwnProtocolEntry = true;
+            bool ok = true;
             var entry = new ProtocolEntry();
             entry.FileName = fileName;
 
             if (!System.IO.File.Exists(fileName))
             {
                 entry.AddError(Resources.Strings.ID_DATEINICHTGEFUNDEN + "(" + fileName + ")");
-                hasOwnProtocolEntry = false;
+                ok = false;
             }
             // Creating a FileInfo for a missing file does not throw. Length is read only when the
             // file exists, because of the short-circuit on the next line.
             var tmp = new System.IO.FileInfo(fileName);
             // The limit is 5,000,000 bytes, so a file of exactly 5,000,000 bytes is already
             // rejected.
-            if (hasOwnProtocolEntry && tmp.Length >= 5000000)
+            if (ok && tmp.Length >= 5000000)
             {
                 entry.AddError(Resources.Strings.ID_DATEI_DARF_NICHT_GROESSER_ALS_5_MB_SEIN + "(" + fileName + ")");
-                hasOwnProtocolEntry = false;
+                ok = false;
             }
 
             string msg;
             // The connection is checked once per instance. After a failure ConnectionChecked stays
             // false, so the next file retries the check.
-            if (hasOwnProtocolEntry && !ConnectionChecked && !CheckConnection(out msg))
+            if (ok && !ConnectionChecked && !CheckConnection(out msg))
             {
                 entry.AddError(msg);
             }
 
             // Without a working connection the file is neither sent nor archived. It stays in
             // place and only its entry is recorded.
-            if (hasOwnProtocolEntry && this.ConnectionOk)
+            if (ok && this.ConnectionOk)
             {
                 try
                 {
@@ -239,10 +239,10 @@ namespace JalraRo.LanvaNix
                     string zipfileName;
                     // The hub supplies the zip name. The same name is used for the temporary zip,
                     // for the upload and for the submission.
-                    hasOwnProtocolEntry = GetNomeFileZipFatturaPA(entry, out zipfileName);
+                    ok = GetNomeFileZipFatturaPA(entry, out zipfileName);
 
                     string tmpZipFile = "";
-                    if (hasOwnProtocolEntry)
+                    if (ok)
                     {
                         try
                         {
@@ -255,16 +255,16 @@ namespace JalraRo.LanvaNix
                         {
                             logger.Error(ex);
                             entry.AddError(Resources.Strings.ID_DATEINICHTGEFUNDEN + "(" + fileName + ")");
-                            hasOwnProtocolEntry = false;
+                            ok = false;
                         }
                         catch (Exception ex)
                         {
                             logger.Error(ex);
                             entry.AddError(Resources.Strings.ID_FEHLER + "(" + tmpZipFile + ", " + fileName + ", " + ex.Message + ")");
-                            hasOwnProtocolEntry = false;
+                            ok = false;
                         }
                     }
-                    if (hasOwnProtocolEntry) { hasOwnProtocolEntry = UploadFileFatturaPA(tmpZipFile, zipfileName, entry); }
+                    if (ok) { ok = UploadFileFatturaPA(tmpZipFile, zipfileName, entry); }
                     // The temporary zip is removed whether or not the upload succeeded. When no
                     // name was obtained the path is "", and File.Exists returns false.
                     if (System.IO.File.Exists(tmpZipFile))
@@ -274,15 +274,15 @@ namespace JalraRo.LanvaNix
 
                     // Submission must come after the upload, because it refers to the uploaded zip
                     // by name.
-                    if (hasOwnProtocolEntry) { hasOwnProtocolEntry = SendElectronicInvoice(fileName, zipfileName, entry, out id_sdi); }
+                    if (ok) { ok = SendElectronicInvoice(fileName, zipfileName, entry, out id_sdi); }
 
-                    if (hasOwnProtocolEntry)
+                    if (ok)
                     {
                         if (this.CheckUploadedFile)
                         {
                             // When outcomes are checked, their result decides between the "ok" and
                             // "failed" archive folders.
-                            hasOwnProtocolEntry = GetElectronicInvoiceOutcomes(id_sdi, entry);
+                            ok = GetElectronicInvoiceOutcomes(id_sdi, entry);
                         }
                         else
                         {
@@ -294,12 +294,12 @@ namespace JalraRo.LanvaNix
                 catch (Exception ex)
                 {
                     logger.Error(ex);
-                    hasOwnProtocolEntry = false;
+                    ok = false;
                     entry.AddError(ex.Message + Environment.NewLine + ex.StackTrace);
                 }
                 if (writeBackup)
                 {
-                    MoveFile2Backup(fileName, hasOwnProtocolEntry, entry);
+                    MoveFile2Backup(fileName, ok, entry);
                 }
             }
             if (!Protocol.Contains(entry))
@@ -424,12 +424,12 @@ namespace JalraRo.LanvaNix
             uploadFileFatturaPA.codiceCliente = this.User;
             uploadFileFatturaPA.passwordServizi = this.PasswordBytes;
             uploadFileFatturaPA.buffer = File.ReadAllBytes(fileName);
-            var resultSPCUploadZip = this.LanvaNixClient.UploadFileFatturaPA(uploadFileFatturaPA);
-            if (resultSPCUploadZip.UploadFileFatturaPAResult.StartsWith("Errore -->", StringComparison.CurrentCultureIgnoreCase))
+            var uploadResult = this.LanvaNixClient.UploadFileFatturaPA(uploadFileFatturaPA);
+            if (uploadResult.UploadFileFatturaPAResult.StartsWith("Errore -->", StringComparison.CurrentCultureIgnoreCase))
             {
                 // ProtType is set only when the upload is rejected.
                 protEntry.ProtType = ProtocolType.UploadFileFatturaPA;
-                protEntry.AddError(resultSPCUploadZip.UploadFileFatturaPAResult);
+                protEntry.AddError(uploadResult.UploadFileFatturaPAResult);
                 return false;
             }
             return true;
