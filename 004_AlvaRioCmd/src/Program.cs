@@ -43,21 +43,21 @@ namespace AlvaRioCmd
         }
 
         /// <summary>
-        /// Checks the connection without credentials and prints either the reader's message or a
+        /// Checks the connection without credentials and prints either the connection error or a
         /// success line; returns 0 only on success.
         /// </summary>
         public static int RunTestOptions(TestOptions opts)
         {
-            LanvaNix sd = new LanvaNix()
+            LanvaNix lanvaNix = new LanvaNix()
             {
                 LanvaNixUrl = Properties.Settings.Default.LanvaNixUrl,
                 RenameFile = false,
             };
 
-            sd.SetCustomSecurityProtocol(SecurityProtocolType.Tls12);
-            if (!sd.CheckConnection(out var readerName))
+            lanvaNix.SetCustomSecurityProtocol(SecurityProtocolType.Tls12);
+            if (!lanvaNix.CheckConnection(out var errorMessage))
             {
-                Console.WriteLine(readerName);
+                Console.WriteLine(errorMessage);
                 return 1;
             }
             Console.WriteLine("Succeded");
@@ -119,7 +119,7 @@ namespace AlvaRioCmd
             };
             try
             {
-                string connectionCheck;
+                string connectionError;
 
                 // Checked before connecting so that a missing file costs no network call.
                 if (!File.Exists(opts.InputFile))
@@ -137,11 +137,11 @@ namespace AlvaRioCmd
                 lanvaNix.Password = opts.Password;
 
                 lanvaNix.SetCustomSecurityProtocol(SecurityProtocolType.Tls12);
-                if (!lanvaNix.CheckConnection(out connectionCheck))
+                if (!lanvaNix.CheckConnection(out connectionError))
                 {
-                    Console.WriteLine(connectionCheck);
+                    Console.WriteLine(connectionError);
 
-                    result.Errors = new TipoEsitoError[] { new TipoEsitoError { SdiID = "", Error = new string[] { connectionCheck } } };
+                    result.Errors = new TipoEsitoError[] { new TipoEsitoError { SdiID = "", Error = new string[] { connectionError } } };
 
                     return 1;
                 }
@@ -194,12 +194,12 @@ namespace AlvaRioCmd
             return 0;
         }
         /// <summary>
-        /// Uploads every file in the input directory. ret marks a failed connection only; per-file
-        /// errors go to the protocol and the optional e-mail, not to the exit code.
+        /// Uploads every file in the input directory. connectionFailed marks a failed connection
+        /// only; per-file errors go to the protocol and the optional e-mail, not to the exit code.
         /// </summary>
         public static int RunUploadOptions(UploadOptions opts)
         {
-            bool ret = false;
+            bool connectionFailed = false;
 
             SetLanguage(opts);
 
@@ -219,7 +219,7 @@ namespace AlvaRioCmd
             if (!lanvaNix.CheckConnection(out description))
             {
                 Console.WriteLine(description);
-                ret = true;
+                connectionFailed = true;
             }
             else
             {
@@ -255,14 +255,14 @@ namespace AlvaRioCmd
                 }
                 var result = new ProgramResult
                 {
-                    Error = ret,
+                    Error = connectionFailed,
                     Description = description
                 };
                 File.WriteAllText(Path.Combine(lanvaNix.ResultDir, "result.json"), JsonConvert.SerializeObject(result, Formatting.Indented));
             }
 
 
-            return ret ? 1 : 0;
+            return connectionFailed ? 1 : 0;
         }
 
         /// <summary>
