@@ -160,11 +160,11 @@ namespace AlvaRio
 
         public static int RunOnError(IEnumerable<Error> errs)
         {
-            var errError = errs.FirstOrDefault();
+            var firstError = errs.FirstOrDefault();
 
             // Starting with no arguments at all gives NoVerbSelectedError, which opens the window
             // with settings defaults instead of failing.
-            if (errError?.GetType() == typeof(NoVerbSelectedError))
+            if (firstError?.GetType() == typeof(NoVerbSelectedError))
             {
                 Debug.WriteLine("Starting GUI");
 
