@@ -156,7 +156,6 @@ namespace JalraRo.LanvaNix
                 {
                     FS.Write(entry.ToString());
                 }
-                var fi = new System.IO.FileInfo(fileName);
                 var nameBase = System.IO.Path.GetFileName(fileName);
                 // Dots are replaced so the archive name keeps the full original name. For example,
                 // "a.b.xml" becomes "a_b_xml_<yyyyMMdd_HHmmssff>.zip".
@@ -178,8 +177,7 @@ namespace JalraRo.LanvaNix
         private string GetTempFileName()
         {
             // A Guid name avoids clashes between concurrent runs in the shared temp folder.
-            string filename = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
-            return filename;
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
         }
 
         private bool IsProforma(string filename)
@@ -574,8 +572,7 @@ namespace JalraRo.LanvaNix
             if (dateTo!=null && dateTo != DateTime.MinValue) elInvFilter.DateEnd = dateTo;
             elInvFilter.DataFullInvoices = dataFullInvoices;
 
-            var results = LanvaNixClient.GetElectronicInvoices(Auth, elInvFilter);
-            return results;
+            return LanvaNixClient.GetElectronicInvoices(Auth, elInvFilter);
         }
 
         #endregion
@@ -592,7 +589,7 @@ namespace JalraRo.LanvaNix
                 MonthStart = filter.MonthStart,
                 YearEnd = filter.YearEnd,
                 MonthEnd = filter.MonthEnd,
-                ProformaInvoice = filter.ProformaInvoice == 1 ? (bool?)true : filter.ProformaInvoice == 2 ? (bool?)false : null,
+                ProformaInvoice = filter.ProformaInvoice == 1 ? true : filter.ProformaInvoice == 2 ? (bool?)false : null,
             };
 
             var eicsr = LanvaNixClient.GetElectronicInvoiceStateCounters(Auth, eicsf);

@@ -148,8 +148,7 @@ namespace AlvaRio
 
         private void backgroundWorker_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            string s = e.UserState as string;
-            rtbLog.AppendText(s + Environment.NewLine);
+            rtbLog.AppendText(e.UserState + Environment.NewLine);
             progressBar1.Value = e.ProgressPercentage;
         }
 

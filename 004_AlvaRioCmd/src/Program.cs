@@ -95,8 +95,7 @@ namespace AlvaRioCmd
         {
             using (StreamReader sr = new StreamReader(fileName))
             {
-                var content = sr.ReadToEnd();
-                var input = JsonConvert.DeserializeObject<TipoEsitoInput>(content);
+                var input = JsonConvert.DeserializeObject<TipoEsitoInput>(sr.ReadToEnd());
                 return lanvaNix.ElectronicInvoiceOutcomesTyped(input.SidID).Select(sdiResult => new TipoEsito
                 {
                     SdiID = sdiResult.IdentificativoInvioSdi,

@@ -100,8 +100,7 @@ namespace JalraRo.LanvaNix.FatturaPassivaPA
 
         public List<Fattura> GetFatture(string path, RequestFatturaType fatType, string codiceUfficio)
         {
-            var Fatture = Service.GetFatture(CodiceCliente, PasswordBytes, codiceUfficio);
-            return this.DownloadFatture(path, fatType, Fatture);
+            return this.DownloadFatture(path, fatType, Service.GetFatture(CodiceCliente, PasswordBytes, codiceUfficio));
         }
 
         string GetNewfilename(string filename, long idSdi)
@@ -165,8 +164,7 @@ namespace JalraRo.LanvaNix.FatturaPassivaPA
                 try { File.WriteAllBytes(sxmlfilename, fat.FileFattura); } catch (Exception ex) { throw new Exception(JalraRo.LanvaNix.Resources.Strings.ID_DATEI_KONNTE_NICHT_GEPSEICHERT_WERDEN + " [" + sxmlfilename + "] -> " + ex.ToString(), ex); }
             }
             // With no call made, fat is null and DataSdi falls back to DateTime.MinValue.
-            Fattura fattura = new Fattura() { IdSdi = idSdi, XmlFilePath = xmlfilename, XmlNomeFile = xmlNomeFile, SignedXmlFilePath = sxmlfilename, SignedXmlNomeFile = sxmlNomeFile, DataSdi = fat?.DatiFattura?.DataSdi ?? DateTime.MinValue, StatoArchiviazione = fat?.DatiFattura?.StatoArchiviazione, StatoEsiti = fat?.DatiFattura?.StatoEsiti, Formato = fat?.DatiFattura?.Formato, CodiceUfficio = fat?.DatiFattura?.CodiceUfficio, CodiceUfficioUnivoco = fat?.DatiFattura?.CodiceUfficioUnivoco };
-            return fattura;
+            return new Fattura() { IdSdi = idSdi, XmlFilePath = xmlfilename, XmlNomeFile = xmlNomeFile, SignedXmlFilePath = sxmlfilename, SignedXmlNomeFile = sxmlNomeFile, DataSdi = fat?.DatiFattura?.DataSdi ?? DateTime.MinValue, StatoArchiviazione = fat?.DatiFattura?.StatoArchiviazione, StatoEsiti = fat?.DatiFattura?.StatoEsiti, Formato = fat?.DatiFattura?.Formato, CodiceUfficio = fat?.DatiFattura?.CodiceUfficio, CodiceUfficioUnivoco = fat?.DatiFattura?.CodiceUfficioUnivoco };
         }
 
         /// <summary>
@@ -187,8 +185,7 @@ namespace JalraRo.LanvaNix.FatturaPassivaPA
         {
             // The enum casts map by numeric value, so the local and hub enums must keep matching
             // underlying values.
-            var fattureLanvaNix = Service.GetFattureParam(CodiceCliente, PasswordBytes, codiceUfficio, new GetFattureRequest() { DataInizio = dateFrom, DataFine = dateTo, StatoProtocollo = (StatoProtocolloEnum)protocollo, StatoRegistrazione = (StatoRegistrazioneEnum)registrazione });
-            return fattureLanvaNix;
+            return Service.GetFattureParam(CodiceCliente, PasswordBytes, codiceUfficio, new GetFattureRequest() { DataInizio = dateFrom, DataFine = dateTo, StatoProtocollo = (StatoProtocolloEnum)protocollo, StatoRegistrazione = (StatoRegistrazioneEnum)registrazione });
         }
 
         /// <summary>
@@ -196,21 +193,17 @@ namespace JalraRo.LanvaNix.FatturaPassivaPA
         /// </summary>
         public int GetFattureCount(string codiceUfficio, DateTime? dateFrom, DateTime? dateTo, FatPasPAStatoRegist registrazione, FatPasPAStatoProt protocollo)
         {
-            var fattureLanvaNix = GetFattureParam(codiceUfficio, dateFrom, dateTo, registrazione, protocollo);
-            return fattureLanvaNix.Count();
+            return GetFattureParam(codiceUfficio, dateFrom, dateTo, registrazione, protocollo).Count();
         }
 
         public bool SetStatePassiveElectronicInvoice(long idSdi, string newState)
         {
-            bool setState = Service.SetStatePassiveElectronicInvoice(CodiceCliente, PasswordBytes, idSdi, newState);
-            return setState;
+            return Service.SetStatePassiveElectronicInvoice(CodiceCliente, PasswordBytes, idSdi, newState);
         }
 
         public List<string> GetStatesPassiveElectronicInvoice()
         {
-            ElectronicInvoiceState[] states = Service.GetStatesPassiveElectronicInvoice(CodiceCliente, PasswordBytes);
-            var list = states.Select(q => q.Value).ToList();
-            return list;
+            return Service.GetStatesPassiveElectronicInvoice(CodiceCliente, PasswordBytes).Select(q => q.Value).ToList();
         }
 
         public List<Fattura> GetFatture(string path, RequestFatturaType fatType, string codiceUfficio, DateTime? dateFrom, DateTime? dateTo, List<FatPasPAStatoEsito> tipoEsito, FatPasPAStatoRegist registrazione, FatPasPAStatoProt protocollo, FatturaFormato formato, List<string> electronicInvoiceStates)
