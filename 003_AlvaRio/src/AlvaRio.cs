@@ -63,24 +63,24 @@ namespace AlvaRio
 
         private void Translate()
         {
-            welcomeWizardPage1.IntroductionText = Resource.galralia.ID_UEBERTRAGEN_DER_DATEIEN_AN_LANVANIX;
-            welcomeWizardPage1.ProceedText = Resource.galralia.ID_UM_FORTZUFAHREN_KLICHEN_SIE_WEITER;
+            welcomeWizardPage1.IntroductionText = Resource.Strings.ID_UEBERTRAGEN_DER_DATEIEN_AN_LANVANIX;
+            welcomeWizardPage1.ProceedText = Resource.Strings.ID_UM_FORTZUFAHREN_KLICHEN_SIE_WEITER;
 
-            wizardPageChooseData.Text = Resource.galralia.ID_AUSWAHL_DATEN;
-            lbDirectory.Text = Resource.galralia.ID_ORDNER;
-            lbBackup.Text = Resource.galralia.ID_BACKUP;
-            lbResultDir.Text = Resource.galralia.ID_ERGEBNISSE;
-            lbUser.Text = Resource.galralia.ID_BENUTZER + ":";
-            lbPassword.Text = Resource.galralia.ID_PASSWORT + "(" + Resource.galralia.ID_VERSCHLUESSELT + "):";
+            wizardPageChooseData.Text = Resource.Strings.ID_AUSWAHL_DATEN;
+            lbDirectory.Text = Resource.Strings.ID_ORDNER;
+            lbBackup.Text = Resource.Strings.ID_BACKUP;
+            lbResultDir.Text = Resource.Strings.ID_ERGEBNISSE;
+            lbUser.Text = Resource.Strings.ID_BENUTZER + ":";
+            lbPassword.Text = Resource.Strings.ID_PASSWORT + "(" + Resource.Strings.ID_VERSCHLUESSELT + "):";
 
-            wizardPageTransfer.DescriptionText = Resource.galralia.ID_DATEN_WERDEN_UEBERTRAGEN_BITTE_WARTEN_SIE;
+            wizardPageTransfer.DescriptionText = Resource.Strings.ID_DATEN_WERDEN_UEBERTRAGEN_BITTE_WARTEN_SIE;
 
-            completionWizardPage1.Text = Resource.galralia.ID_PROTOKOLLIERUNG;
+            completionWizardPage1.Text = Resource.Strings.ID_PROTOKOLLIERUNG;
 
-            wizardControl1.PreviousText = "< " + Resource.galralia.ID_ZURUECK;
-            wizardControl1.NextText = Resource.galralia.ID_WEITER + " >";
-            wizardControl1.FinishText = Resource.galralia.ID_FERTIGSTELLEN;
-            wizardControl1.CancelText = Resource.galralia.ID_ABBRECHEN;
+            wizardControl1.PreviousText = "< " + Resource.Strings.ID_ZURUECK;
+            wizardControl1.NextText = Resource.Strings.ID_WEITER + " >";
+            wizardControl1.FinishText = Resource.Strings.ID_FERTIGSTELLEN;
+            wizardControl1.CancelText = Resource.Strings.ID_ABBRECHEN;
         }
 
         private void wizardControl1_NextClick(object sender, DevExpress.XtraWizard.WizardCommandButtonClickEventArgs e)
@@ -116,20 +116,20 @@ namespace AlvaRio
                     // ones, with a rule line between entries.
                     if (Protocol.Where(i => i.Errors.Count > 0).Count() > 0)
                     {
-                        s += Resource.galralia.ID_FEHLER + ":" + Environment.NewLine;
+                        s += Resource.Strings.ID_FEHLER + ":" + Environment.NewLine;
                         s += Protocol.Where(i => i.Errors.Count > 0).Select(i => i.ToString()).Aggregate((i, j) => i + "_________________________________________________________________________________________\n" + j);
                     }
                     if (Protocol.Where(i => i.Errors.Count == 0).Count() > 0)
                     {
                         s += Environment.NewLine + Environment.NewLine;
-                        s += Resource.galralia.ID_ERFOLGREICH_UEBERTRAGEN + ":" + Environment.NewLine;
+                        s += Resource.Strings.ID_ERFOLGREICH_UEBERTRAGEN + ":" + Environment.NewLine;
                         s += Protocol.Where(i => i.Errors.Count == 0).Select(i => i.ToString()).Aggregate((i, j) => i + "_________________________________________________________________________________________\n" + j);
                     }
                 }
                 else
                 {
                     // Shown when the upload produced no protocol or an empty one.
-                    s = Resource.galralia.ID_KEINE_EINTRAEGE_VORHANDEN;
+                    s = Resource.Strings.ID_KEINE_EINTRAEGE_VORHANDEN;
                 }
                 rtbProtocol.AppendText(s);
             }
@@ -184,17 +184,17 @@ namespace AlvaRio
             var invalid = false;
             if (string.IsNullOrEmpty(tbUser.Text))
             {
-                errorProvider1.SetError(tbUser, Resource.galralia.ID_BITTE_EINEN_BENUTZER_EINGEBEN);
+                errorProvider1.SetError(tbUser, Resource.Strings.ID_BITTE_EINEN_BENUTZER_EINGEBEN);
                 invalid = true;
             }
             if (string.IsNullOrEmpty(tbPassword.Text))
             {
-                errorProvider1.SetError(tbPassword, Resource.galralia.ID_BITTE_EIN_PASSWORT_EINGEBEN);
+                errorProvider1.SetError(tbPassword, Resource.Strings.ID_BITTE_EIN_PASSWORT_EINGEBEN);
                 invalid = true;
             }
             if (string.IsNullOrEmpty(tbDirectory.Text))
             {
-                errorProvider1.SetError(tbDirectory, Resource.galralia.ID_BITTE_EIN_VERZEICHNIS_AUSWAEHLEN);
+                errorProvider1.SetError(tbDirectory, Resource.Strings.ID_BITTE_EIN_VERZEICHNIS_AUSWAEHLEN);
                 invalid = true;
             }
 
@@ -243,7 +243,7 @@ namespace AlvaRio
 
         private void wizardControl1_CancelClick(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (MessageBox.Show(Resource.galralia.ID_SIND_SIE_SICHER_DASS_SIE_DIE_UEBERTRAGUNG_FRAGE, Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
+            if (MessageBox.Show(Resource.Strings.ID_SIND_SIE_SICHER_DASS_SIE_DIE_UEBERTRAGUNG_FRAGE, Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
                 e.Cancel = true;
                 return;
