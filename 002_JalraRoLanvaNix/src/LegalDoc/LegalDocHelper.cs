@@ -138,11 +138,11 @@ namespace JalraRo.LanvaNix.LegalDoc
         {
             try
             {
-                // Uses the old service only if its proxy was already built; otherwise the check
-                // goes through ServiceClient.
-                if (_RepositoryService != null)
+                // In old-service mode the check goes through the RepositoryService proxy; otherwise
+                // through ServiceClient.
+                if (_UseOldService)
                 {
-                    _RepositoryService.getRepositories();
+                    RepositoryService.getRepositories();
                     return true;
                 }
 
